@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace katalogizator
+{
+    public partial class App : Application
+    {
+    }
+}
