@@ -70,5 +70,10 @@ namespace katalogizator
         {
             Close();
         }
+
+        private void Button_Click4(object sender, RoutedEventArgs e)
+        {
+            AuthorizFrame.Content = new Page2();
+        }
     }
 }
